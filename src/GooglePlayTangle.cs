@@ -1,4 +1,3 @@
-using UnityEngine.Purchasing.Security;
 namespace UnityEngine.Purchasing.Security {
     public class GooglePlayTangle
     {
